@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using AtsCallConverter;
+using R = AtsCallConverter.ConvertManager;
+using C = AtsCallConverter.Calls;
+
+namespace BlocklyAts
+{
+    public partial class AtsProgram
+    {
+        private void _E2_98_85_E5_88_9D_E5_9B_9E_E5_87_A6_E7_90_86_E3_80_90_E9_99_8D_E8_BB_8A_E3_80_91_E2_98_85()
+        {
+            bool mynum = (bool)(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 <= 0);
+
+            if (mynum)
+            {
+				_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0NOW = 0;
+				F__E9_99_8D_E8_BB_8A_E3_82_BC_E3_83_AD = true;
+                return;
+            }
+            else
+            {
+				CASETEMP = new List<object>();
+				_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 = 0;
+
+				bool mybool = (bool)(F__E9_99_8D_E8_BB_8A_E5_AF_BE_E5_BF_9C_E5_AE_8C_E4_BA_86 == true);
+
+				if (mybool)
+				{
+					CASE = new List<object>();
+					ExitBzList = new List<object>();
+
+					double my2 = C.Dbl(1);
+					dynamic my3 = C.Dbl(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0);
+					double mymax = Math.Abs(C.Dbl(1));
+
+					if (my2 > my3){
+						mymax=-mymax;
+					}
+
+					for (k = my2; (mymax >= 0) ? k <= my3 : k >= my3; k += mymax )
+					{
+						_tp02 = 9;
+						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
+					}
+				}
+				else
+				{
+					double my4 = C.Dbl(1);
+					dynamic my5 = C.Dbl(CASE_MAX);
+					double mymax = Math.Abs(C.Dbl(1));
+
+					if (my4 > my5){
+						mymax=-mymax;
+					}
+
+					for (j = my4; (mymax >= 0) ? j <= my5 : j >= my5; j += mymax )
+					{
+						C_E4_BD_8D_E7_BD_AE = C.Sub(C.Mul(j, 2), 1);
+						_tp01 = text_get_substring(Convert.ToString(CASE_E7_A2_BA_E7_8E_87), "FROM_START", C.Int(C_E4_BD_8D_E7_BD_AE), "FROM_START", C.Int(C.Add(C_E4_BD_8D_E7_BD_AE, 1)));
+						CASETEMP.Add(C.Dbl(_tp01));
+						_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 = ((_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88.GetType().Name == "Double") ? _E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 : 0d) + C.Dbl(_tp01);
+					}
+
+					_E2_98_85CASE_E7_8E_87_E8_A8_88_E7_AE_97_E2_98_85();
+					CASETEMP.Add(C.Dbl(_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88));
+
+					_E9_99_8D_E8_BB_8A_E5_87_A6_E7_90_86_E8_A1_A8_E7_A4_BA_E7_94_A8L = new List<object>();
+					CASE = new List<object>();
+					_tp02 = new List<object>();
+					ExitBzList = new List<object>();
+
+					double my6 = C.Dbl(1);
+					dynamic my7 = C.Dbl(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0);
+					double mymax2 = Math.Abs(C.Dbl(1));
+
+					if (my6 > my7){
+						mymax2=-mymax2;
+					}
+
+					for (k = my6; (mymax2 >= 0) ? k <= my7 : k >= my7; k += mymax2 )
+					{
+						_tp02 = _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp[C.Int(RndList[C.Int(k) - 1]) - 1];
+						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
+					}
+				}
+
+				if (F_DEBUG == true)
+				{
+					_f.MsgBox(string.Join(",", CASE));
+				}
+			}
+		}
+    }
+}
