@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
-using AtsCallConverter383b08b93d15460bab0cdce2713c9df4;
 using System.Windows.Forms;
 namespace BlocklyAts
 {

@@ -1,8 +1,4 @@
 using System;
-using v = AtsCallConverter383b08b93d15460bab0cdce2713c9df4.v;
-using ApiProxy = AtsCallConverter383b08b93d15460bab0cdce2713c9df4.ApiProxy;
-using C = AtsCallConverter383b08b93d15460bab0cdce2713c9df4.Converter;
-using ci = AtsCallConverter383b08b93d15460bab0cdce2713c9df4.CallInfo;
 
 namespace BlocklyAts
 {

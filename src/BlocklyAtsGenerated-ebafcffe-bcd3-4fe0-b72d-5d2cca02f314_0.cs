@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AtsCallConverter;
-using R = AtsCallConverter.ConvertManager;
-using C = AtsCallConverter.Calls;
 
 namespace BlocklyAts
 {
@@ -93,5 +90,14 @@ namespace BlocklyAts
 				}
 			}
 		}
+
+        private void _E2_98_85_E5_88_9D_E5_9B_9E_E5_87_A6_E7_90_86_E3_80_90_E4_B9_97_E8_BB_8A_E3_80_91_E2_98_85()
+        {
+            if (_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 <= 0)
+            {
+                _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0NOW = 0;
+                F__E4_B9_97_E8_BB_8A_E3_82_BC_E3_83_AD = true;
+            }
+        }
     }
 }

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using ATS_API;
-using AtsCallConverter;
 
 namespace BlocklyAts
 {

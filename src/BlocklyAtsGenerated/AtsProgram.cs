@@ -2,9 +2,9 @@ namespace BlocklyAts
 {
     public partial class AtsProgram
     {
-    private void _本体処理乗車()
+    private void _E2_98_85_E6_9C_AC_E4_BD_93_E5_87_A6_E7_90_86_E3_80_90_E4_B9_97_E8_BB_8A_E3_80_91_E2_98_85()
     {
-        if ((_乗車人数NOW <= 0))
+        if ((_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0NOW <= 0))
         {
             if ((F_T == true))
             {
@@ -16,29 +16,29 @@ namespace BlocklyAts
         }
         else
         {
-            if ((F_Next乗車 == true))
+            if ((F_Next_E4_B9_97_E8_BB_8A == true))
             {
-                F__乗車中 = true;
+                F__E4_B9_97_E8_BB_8A_E4_B8_AD = true;
                 R_nowTIME = _c.EData_TotalTime;
-                if ((C.Dbl(_鈍重さ) == 9))
+                if ((C.Dbl(_E9_88_8D_E9_87_8D_E3_81_95) == 9))
                 {
-                    F__まばら乗車 = true;
-                    F__乗車点滅 = true;
+                    F__E3_81_BE_E3_81_B0_E3_82_89_E4_B9_97_E8_BB_8A = true;
+                    F__E4_B9_97_E8_BB_8A_E7_82_B9_E6_BB_85 = true;
                     _tp12 = math_random_int(C.Int(RideTIME), C.Int(8500));
                 }
                 else
                 {
-                    _tp12 = math_random_int(C.Int(10), C.Int(C.Mul(C.Dbl(_鈍重さ), 50)));
+                    _tp12 = math_random_int(C.Int(10), C.Int(C.Mul(C.Dbl(_E9_88_8D_E9_87_8D_E3_81_95), 50)));
                 }
-                _乗車人数表示();
-                F_Next乗車 = false;
+                _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0_E8_A1_A8_E7_A4_BA();
+                F_Next_E4_B9_97_E8_BB_8A = false;
             }
             if ((_c.EData_TotalTime > C.Add(R_nowTIME, C.Add(C.Dbl(_tp12), C.Dbl(RideTIME)))))
             {
-                _乗車ブザー処理();
+                _E4_B9_97_E8_BB_8A_E3_83_96_E3_82_B6_E3_83_BC_E5_87_A6_E7_90_86();
                 R_nowTIME = _c.EData_TotalTime;
-                _乗車人数NOW = C.Sub(_乗車人数NOW, 1);
-                F_Next乗車 = true;
+                _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0NOW = C.Sub(_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0NOW, 1);
+                F_Next_E4_B9_97_E8_BB_8A = true;
             }
         }
     }

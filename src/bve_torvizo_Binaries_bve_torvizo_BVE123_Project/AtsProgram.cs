@@ -1,24 +1,10 @@
 using System;
 using System.Windows.Forms;
-using AtsCallConverter383b08b93d15460bab0cdce2713c9df4;
 
 namespace BlocklyAts
 {
 	public partial class AtsProgram
 	{
-		private dynamic F__E6_89_89;
-		private dynamic RndList;
-		private dynamic _tp08;
-		private dynamic _tp11;
-		private dynamic F_FareboxLP;
-		private dynamic _tp14;
-		private dynamic _tp15;
-		private dynamic P_doorL;
-		private dynamic FareboxEDtime;
-		private dynamic S_FareboxLP;
-		private dynamic P_doorR;
-		private ApiProxy _c;
-		private FunctionCompanion _f;
 		private void _E6_96_99_E9_87_91_E7_AE_B1_E5_87_A6_E7_90_86()
 		{
 			if ((_c.GetPanel(C.Int(this.P_doorL)) == 0) && (_c.GetPanel(C.Int(this.P_doorR)) == 0))
