@@ -66,8 +66,6 @@ namespace BveHost
                             Print(time, "sound", sound, shownSound);
                         }
                         break;
-                    default:
-                        throw new FormatException("Unknown scenario line: " + line);
                 }
             }
             ApiProxy.Dispose();
