@@ -73,6 +73,15 @@ namespace Passenger.Tests
             return Run(ms);
         }
 
+        private void Leave()
+        {
+            panel[DoorL] = 0;
+            Run(500);
+            ApiProxy.DoorClose();
+            Run(2000);
+            location += 1000;
+        }
+
         private static List<int> Changes(IEnumerable<int> values)
         {
             var changes = new List<int>();
@@ -128,11 +137,18 @@ namespace Passenger.Tests
         }
 
         [Fact]
-        public void RideFluctuationKeepsRidersWithinTwoOfTheBeacon()
+        public void RideFluctuationVariesRidersUpToThreeFromTheBeacon()
         {
-            var frames = Stop(1000, Enable, 101, Number, 10800);
+            // Each end of 5..11 comes with a chance of 1 in 16 a stop: 400 stops all miss it with a chance under 1e-11.
+            var riders = new List<int>();
+            for (var n = 0; n < 400; n++)
+            {
+                riders.Add(Stop(1000, Enable, 101, Number, 10800).Max(f => f.Riders));
+                Leave();
+            }
 
-            Assert.InRange(frames.First(f => f.Riders != 0).Riders, 6, 10);
+            Assert.Equal(5, riders.Min());
+            Assert.Equal(11, riders.Max());
         }
 
         [Fact]

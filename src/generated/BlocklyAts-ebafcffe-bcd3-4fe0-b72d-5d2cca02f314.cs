@@ -26,6 +26,7 @@ _E2_98_85_E6_9C_AC_E4_BD_93_E5_87_A6_E7_90_86_E3_80_90_E4_B9_97_E8_BB_8A_E3_80_9
 }
 
 
+Random random = new Random();
 int math_random_int(int a, int b)
 {
 if ((a > b)) {
@@ -33,7 +34,7 @@ int c = a;
 a = b;
 b = c;
  }
-return (a + new Random().Next((b - a)));
+return (a + random.Next((b - a) + 1));
 }
 void RndList_E5_88_9D_E6_9C_9F_E5_8C_96 (
 )
