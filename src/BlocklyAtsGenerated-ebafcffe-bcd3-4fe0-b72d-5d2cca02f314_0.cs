@@ -79,7 +79,7 @@ namespace BlocklyAts
 
 					for (k = my6; (mymax2 >= 0) ? k <= my7 : k >= my7; k += mymax2 )
 					{
-						_tp02 = _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp[C.Int(RndList[C.Int(k) - 1]) - 1];
+						_tp02 = _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp[Math.Min(C.Int(RndList[C.Int(k) - 1]), _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp.Count) - 1];
 						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
 					}
 				}

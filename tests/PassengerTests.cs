@@ -167,6 +167,17 @@ namespace Passenger.Tests
         }
 
         [Fact]
+        public void AlightersTakeACaseWhenTheProbabilitiesDoNotMakeAHundred()
+        {
+            for (var n = 0; n < 20; n++)
+            {
+                var frames = Stop(3500, Enable, 102, Number, 10030, ProbabilityA, 114141414, ProbabilityB, 114141400);
+                Assert.InRange(frames.Last().Panel[ExitPsCase], 1, 7);
+                Leave();
+            }
+        }
+
+        [Fact]
         public void AlightersWithNoCaseShowModeFiveAndPlayNoCaseSound()
         {
             var frames = Stop(20000, Enable, 102, ProbabilityA, 100000000, ProbabilityB, 100000000);
