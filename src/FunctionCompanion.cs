@@ -119,6 +119,10 @@ namespace BlocklyAts
                 if (timer.Cycle)
                 {
                     timer.Due += timer.Interval;
+                    if (timer.Due <= _c.EData_TotalTime)
+                    {
+                        timer.Due = _c.EData_TotalTime + timer.Interval;
+                    }
                 }
                 else
                 {
