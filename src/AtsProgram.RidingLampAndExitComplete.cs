@@ -21,7 +21,7 @@ namespace BlocklyAts
             else
             {
                 _c.SetPanel(C.Int(P_RidingLamp), C.Int(0));
-            };
+            }
         }
 
         /// <summary>

@@ -9,9 +9,7 @@ namespace BlocklyAts
     {
         private void _E2_98_85_E5_88_9D_E5_9B_9E_E5_87_A6_E7_90_86_E3_80_90_E9_99_8D_E8_BB_8A_E3_80_91_E2_98_85()
         {
-            bool mynum = (bool)(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 <= 0);
-
-            if (mynum)
+            if (_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 <= 0)
             {
 				_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0NOW = 0;
 				F__E9_99_8D_E8_BB_8A_E3_82_BC_E3_83_AD = true;
@@ -22,9 +20,7 @@ namespace BlocklyAts
 				CASETEMP = new List<object>();
 				_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 = 0;
 
-				bool mybool = (bool)(F__E9_99_8D_E8_BB_8A_E5_AF_BE_E5_BF_9C_E5_AE_8C_E4_BA_86 == true);
-
-				if (mybool)
+				if (F__E9_99_8D_E8_BB_8A_E5_AF_BE_E5_BF_9C_E5_AE_8C_E4_BA_86 == true)
 				{
 					CASE = new List<object>();
 					ExitBzList = new List<object>();

@@ -5,9 +5,6 @@ namespace BlocklyAts
 {
     public partial class AtsProgram
     {
-
-
-        // Generated code will be placed here.
         private void _E2_98_85_E4_B9_97_E9_99_8D_E7_B5_82_E4_BA_86_E2_98_85()
         {
             _c.SetLegacySound(C.Int(CASE1_SOUNDN), -10000);
