@@ -25,15 +25,15 @@ namespace BlocklyAts
 					CASE = new List<object>();
 					ExitBzList = new List<object>();
 
-					double my2 = C.Dbl(1);
-					dynamic my3 = C.Dbl(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0);
-					double mymax = Math.Abs(C.Dbl(1));
+					double start = C.Dbl(1);
+					dynamic end = C.Dbl(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0);
+					double step = Math.Abs(C.Dbl(1));
 
-					if (my2 > my3){
-						mymax=-mymax;
+					if (start > end){
+						step=-step;
 					}
 
-					for (k = my2; (mymax >= 0) ? k <= my3 : k >= my3; k += mymax )
+					for (k = start; (step >= 0) ? k <= end : k >= end; k += step )
 					{
 						_tp02 = 9;
 						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
@@ -41,15 +41,15 @@ namespace BlocklyAts
 				}
 				else
 				{
-					double my4 = C.Dbl(1);
-					dynamic my5 = C.Dbl(CASE_MAX);
-					double mymax = Math.Abs(C.Dbl(1));
+					double start = C.Dbl(1);
+					dynamic end = C.Dbl(CASE_MAX);
+					double step = Math.Abs(C.Dbl(1));
 
-					if (my4 > my5){
-						mymax=-mymax;
+					if (start > end){
+						step=-step;
 					}
 
-					for (j = my4; (mymax >= 0) ? j <= my5 : j >= my5; j += mymax )
+					for (j = start; (step >= 0) ? j <= end : j >= end; j += step )
 					{
 						C_E4_BD_8D_E7_BD_AE = C.Sub(C.Mul(j, 2), 1);
 						_tp01 = text_get_substring(Convert.ToString(CASE_E7_A2_BA_E7_8E_87), "FROM_START", C.Int(C_E4_BD_8D_E7_BD_AE), "FROM_START", C.Int(C.Add(C_E4_BD_8D_E7_BD_AE, 1)));
@@ -65,15 +65,15 @@ namespace BlocklyAts
 					_tp02 = new List<object>();
 					ExitBzList = new List<object>();
 
-					double my6 = C.Dbl(1);
-					dynamic my7 = C.Dbl(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0);
-					double mymax2 = Math.Abs(C.Dbl(1));
+					double start2 = C.Dbl(1);
+					dynamic end2 = C.Dbl(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0);
+					double step2 = Math.Abs(C.Dbl(1));
 
-					if (my6 > my7){
-						mymax2=-mymax2;
+					if (start2 > end2){
+						step2=-step2;
 					}
 
-					for (k = my6; (mymax2 >= 0) ? k <= my7 : k >= my7; k += mymax2 )
+					for (k = start2; (step2 >= 0) ? k <= end2 : k >= end2; k += step2 )
 					{
 						_tp02 = _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp[Math.Min(C.Int(RndList[C.Int(k) - 1]), _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp.Count) - 1];
 						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
