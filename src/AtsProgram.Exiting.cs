@@ -28,9 +28,9 @@ namespace BlocklyAts
                     nowCASE = CASE[C.Int(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0NOW) - 1];
                     //現在ステップの応答時間
                     K_resp_time = CASE_TIME_List[C.Int(nowCASE) - 1];
-                    _tp10 = math_random_int(C.Int(10), C.Int(C.Mul(C.Dbl(_E9_88_8D_E9_87_8D_E3_81_95), 300)));
-                    _tp09 = C.Add(C.Add(K_nowTIME, K_resp_time), C.Dbl(_tp10));
-                    ExitBzList.Add(C.Add(C.Dbl(_tp09), C.Add(C.Dbl(Exittime), C.Dbl(_tp10))));
+                    ExitWaitTIME = math_random_int(C.Int(10), C.Int(C.Mul(C.Dbl(_E9_88_8D_E9_87_8D_E3_81_95), 300)));
+                    NextExitTIME = C.Add(C.Add(K_nowTIME, K_resp_time), C.Dbl(ExitWaitTIME));
+                    ExitBzList.Add(C.Add(C.Dbl(NextExitTIME), C.Add(C.Dbl(Exittime), C.Dbl(ExitWaitTIME))));
                     F_ExitBzList = true;
                     _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0_E8_A1_A8_E7_A4_BA();
                     //所期の方向灯表示をする
@@ -42,7 +42,7 @@ namespace BlocklyAts
                     F_Next_E9_99_8D_E8_BB_8A = false;
                 }
             }
-            if (_c.EData_TotalTime > _tp09)
+            if (_c.EData_TotalTime > NextExitTIME)
             {
                 E_nowTIME = _c.EData_TotalTime;
                 _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0NOW = C.Sub(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0NOW, 1);

@@ -31,13 +31,13 @@ namespace BlocklyAts
 		}
 		private void _E3_83_A9_E3_83_B3_E3_83_80_E3_83_A0_E8_A3_BD_E9_80_A0_E6_A9_9F2()
 		{
-			this._tp08 = math_random_int(C.Int(0),C.Int(3));
-			this._tp14 = math_random_int(C.Int(0),C.Int(3));
+			this.ExitBzRnd = math_random_int(C.Int(0),C.Int(3));
+			this.RidingPsRnd = math_random_int(C.Int(0),C.Int(3));
 		}
 		private void _E3_83_A9_E3_83_B3_E3_83_80_E3_83_A0_E8_A3_BD_E9_80_A0_E6_A9_9F3()
 		{
-			this._tp11 = math_random_int(C.Int(0),C.Int(3));
-			this._tp15 = math_random_int(C.Int(0),C.Int(3));
+			this.RidingBzRnd = math_random_int(C.Int(0),C.Int(3));
+			this.ExitPsRnd = math_random_int(C.Int(0),C.Int(3));
 		}
 		public AtsProgram (ApiProxy c, FunctionCompanion f)
 		{

@@ -13,7 +13,7 @@ namespace BlocklyAts
             }
             else if (F__E9_99_8D_E8_BB_8A_E4_B8_AD == true)
             {
-                if (_tp13 < 500)
+                if (BlinkTIME < 500)
                 {
                     _c.SetPanel(global::C.Int(P_ExitMode), global::C.Int(0));
                 }
@@ -48,7 +48,7 @@ namespace BlocklyAts
             }
             else if (F__E4_B9_97_E8_BB_8A_E4_B8_AD == true)
             {
-                if (_tp13 < 500)
+                if (BlinkTIME < 500)
                 {
                     _c.SetPanel(global::C.Int(P_RidingMode), global::C.Int(0));
                 }

@@ -35,12 +35,12 @@ namespace BlocklyAts
                     {
                         if (_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 <= 3)
                         {
-                            _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 = _tp14;
+                            _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 = RidingPsRnd;
                         }
                         else
                         {
-                            _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Sub(_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0, _tp08);
-                            _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Add(_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0, _tp11);
+                            _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Sub(_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0, ExitBzRnd);
+                            _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Add(_E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0, RidingBzRnd);
                         }
                     }
                 }
@@ -57,12 +57,12 @@ namespace BlocklyAts
                 {
                     if (_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 <= 3)
                     {
-                        _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 = _tp15;
+                        _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 = ExitPsRnd;
                     }
                     else
                     {
                         _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Sub(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0, math_random_int(C.Int(0), C.Int(Math.Floor(C.Dbl(C.Div(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0, 5))))));
-                        _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Add(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0, _tp08);
+                        _E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 = C.Add(_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0, ExitBzRnd);
                     }
                 }
                 if (_E9_99_8D_E8_BB_8A_E4_BA_BA_E6_95_B0 >= 30)

@@ -24,16 +24,16 @@ namespace BlocklyAts
                 {
                     F__E3_81_BE_E3_81_B0_E3_82_89_E4_B9_97_E8_BB_8A = true;
                     F__E4_B9_97_E8_BB_8A_E7_82_B9_E6_BB_85 = true;
-                    _tp12 = math_random_int(C.Int(RideTIME), C.Int(8500));
+                    RideWaitTIME = math_random_int(C.Int(RideTIME), C.Int(8500));
                 }
                 else
                 {
-                    _tp12 = math_random_int(C.Int(10), C.Int(C.Mul(C.Dbl(_E9_88_8D_E9_87_8D_E3_81_95), 50)));
+                    RideWaitTIME = math_random_int(C.Int(10), C.Int(C.Mul(C.Dbl(_E9_88_8D_E9_87_8D_E3_81_95), 50)));
                 }
                 _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0_E8_A1_A8_E7_A4_BA();
                 F_Next_E4_B9_97_E8_BB_8A = false;
             }
-            if ((_c.EData_TotalTime > C.Add(R_nowTIME, C.Add(C.Dbl(_tp12), C.Dbl(RideTIME)))))
+            if ((_c.EData_TotalTime > C.Add(R_nowTIME, C.Add(C.Dbl(RideWaitTIME), C.Dbl(RideTIME)))))
             {
                 _E4_B9_97_E8_BB_8A_E3_83_96_E3_82_B6_E3_83_BC_E5_87_A6_E7_90_86();
                 R_nowTIME = _c.EData_TotalTime;

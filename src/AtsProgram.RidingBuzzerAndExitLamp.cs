@@ -5,14 +5,14 @@ namespace BlocklyAts
         private void _E4_B9_97_E8_BB_8A_E3_83_96_E3_82_B6_E3_83_BC_E5_87_A6_E7_90_86()
         {
             F_RidingLamp = true;
-            if (_tp11 == 0)
+            if (RidingBzRnd == 0)
             {
                 RidingBzTIME = RidingBz1TIME;
                 _c.SetLegacySound(C.Int(S_RidingBuzzer1), 1);
             }
             else
             {
-                if (_tp11 == 1)
+                if (RidingBzRnd == 1)
                 {
                     RidingBzTIME = RidingBz2TIME;
                     _c.SetLegacySound(C.Int(S_RidingBuzzer2), 1);

@@ -35,8 +35,8 @@ namespace BlocklyAts
 
 					for (k = start; (step >= 0) ? k <= end : k >= end; k += step )
 					{
-						_tp02 = 9;
-						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
+						ExitCase = 9;
+						CASE.Insert(C.Int(C.Int(k) - 1), ExitCase);
 					}
 				}
 				else
@@ -52,9 +52,9 @@ namespace BlocklyAts
 					for (j = start; (step >= 0) ? j <= end : j >= end; j += step )
 					{
 						C_E4_BD_8D_E7_BD_AE = C.Sub(C.Mul(j, 2), 1);
-						_tp01 = text_get_substring(Convert.ToString(CASE_E7_A2_BA_E7_8E_87), "FROM_START", C.Int(C_E4_BD_8D_E7_BD_AE), "FROM_START", C.Int(C.Add(C_E4_BD_8D_E7_BD_AE, 1)));
-						CASETEMP.Add(C.Dbl(_tp01));
-						_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 = ((_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88.GetType().Name == "Double") ? _E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 : 0d) + C.Dbl(_tp01);
+						CaseRate = text_get_substring(Convert.ToString(CASE_E7_A2_BA_E7_8E_87), "FROM_START", C.Int(C_E4_BD_8D_E7_BD_AE), "FROM_START", C.Int(C.Add(C_E4_BD_8D_E7_BD_AE, 1)));
+						CASETEMP.Add(C.Dbl(CaseRate));
+						_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 = ((_E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88.GetType().Name == "Double") ? _E9_99_8D_E8_BB_8A_E7_8E_87_E5_90_88_E8_A8_88 : 0d) + C.Dbl(CaseRate);
 					}
 
 					_E2_98_85CASE_E7_8E_87_E8_A8_88_E7_AE_97_E2_98_85();
@@ -62,7 +62,7 @@ namespace BlocklyAts
 
 					_E9_99_8D_E8_BB_8A_E5_87_A6_E7_90_86_E8_A1_A8_E7_A4_BA_E7_94_A8L = new List<object>();
 					CASE = new List<object>();
-					_tp02 = new List<object>();
+					ExitCase = new List<object>();
 					ExitBzList = new List<object>();
 
 					double start2 = C.Dbl(1);
@@ -75,8 +75,8 @@ namespace BlocklyAts
 
 					for (k = start2; (step2 >= 0) ? k <= end2 : k >= end2; k += step2 )
 					{
-						_tp02 = _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp[Math.Min(C.Int(RndList[C.Int(k) - 1]), _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp.Count) - 1];
-						CASE.Insert(C.Int(C.Int(k) - 1), _tp02);
+						ExitCase = _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp[Math.Min(C.Int(RndList[C.Int(k) - 1]), _E9_99_8D_E8_BB_8ACASE_E9_81_B8_E5_88_A5temp.Count) - 1];
+						CASE.Insert(C.Int(C.Int(k) - 1), ExitCase);
 					}
 				}
 

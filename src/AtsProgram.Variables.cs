@@ -18,15 +18,15 @@ namespace BlocklyAts
 
 	dynamic F_ExitLamp = null;
 
-	dynamic _tp13 = null;
+	dynamic BlinkTIME = null;
 
 	dynamic F_RidingLamp = null;
 
 	dynamic _E4_B9_97_E8_BB_8A_E4_BA_BA_E6_95_B0NOW = null;
 
-	dynamic _tp08 = null;
+	dynamic ExitBzRnd = null;
 
-	dynamic _tp11 = null;
+	dynamic RidingBzRnd = null;
 
 	dynamic F_FareboxLP = null;
 
@@ -54,9 +54,9 @@ namespace BlocklyAts
 
 	dynamic P_RidingPsx1 = null;
 
-	dynamic _tp14 = null;
+	dynamic RidingPsRnd = null;
 
-	dynamic _tp15 = null;
+	dynamic ExitPsRnd = null;
 
 	dynamic F__E9_99_8D_E8_BB_8A_E3_82_BC_E3_83_AD = null;
 
@@ -112,7 +112,7 @@ namespace BlocklyAts
 
 	dynamic CASE_MAX = null;
 
-	dynamic _tp04 = null;
+	dynamic CaseShare = null;
 
 	dynamic F_Next_E9_99_8D_E8_BB_8A = null;
 
@@ -144,7 +144,7 @@ namespace BlocklyAts
 
 	dynamic K_nowTIME = null;
 
-	dynamic _tp09 = null;
+	dynamic NextExitTIME = null;
 
 	dynamic E_nowTIME = null;
 
@@ -210,13 +210,13 @@ namespace BlocklyAts
 
 	dynamic RideTIMEMAX = null;
 
-	dynamic _tp05 = null;
+	dynamic CaseDigits = null;
 
 	dynamic P_ExitPsCASE = null;
 
 	dynamic K_resp_time = null;
 
-	dynamic _tp12 = null;
+	dynamic RideWaitTIME = null;
 
 	dynamic C_E4_BD_8D_E7_BD_AE = null;
 
@@ -234,11 +234,11 @@ namespace BlocklyAts
 
 	dynamic P_GettingInAndOut2 = null;
 
-	dynamic _tp10 = null;
+	dynamic ExitWaitTIME = null;
 
 	dynamic k = null;
 
-	dynamic _tp01 = null;
+	dynamic CaseRate = null;
 
 	dynamic CASE7_SOUNDN = null;
 
@@ -256,7 +256,7 @@ namespace BlocklyAts
 
 	dynamic CASE_TIME_List = null;
 
-	dynamic _tp02 = null;
+	dynamic ExitCase = null;
 
 	dynamic CASE8_SOUNDN = null;
 
